@@ -25,7 +25,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _DatumVydaniaZapisnice = value; }
         }
 
-
+        private string _CisloExistujucehoOsvedcenia;
+        private string _DatumVydaniaZapisnice;
     }
 
     public partial class SekciaCisloZapisnice : ValidationSectionBase
@@ -36,7 +37,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _CisloZapisnice = value; }
         }
 
-
+        private string _CisloZapisnice;
     }
 
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_DatumVydaniaZapisnice : ValidationSectionBase
@@ -61,7 +62,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _SekciaCisloZapisnice = value; }
         }
 
-
+        private List<sekciaCisloDatum> _sekciaCisloDatum;
+        private List<SekciaCisloZapisnice> _SekciaCisloZapisnice;
     }
 
     public partial class SpecifickeInformacieKTechnikovi : ValidationSectionBase
@@ -85,7 +87,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _StupenVzdelaniaItemName = value; }
         }
 
-
+        private string _StupenVzdelania;
+        private string _StupenVzdelaniaItemName;
     }
 
     public partial class SekciaCisloFO : ValidationSectionBase
@@ -126,7 +129,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _lbl_CisloFO = value; }
         }
 
-
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
     }
 
     public partial class AdresaTrvBydl : ValidationSectionBase
@@ -242,7 +248,20 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _ObecItemName = value; }
         }
 
-
+        private string _Ulica;
+        private string _PSC;
+        private string _Stat;
+        private string _Okres;
+        private string _StatItemName;
+        private string _OkresNonCodeList;
+        private string _OkresItemName;
+        private string _Obec;
+        private string _Kraj;
+        private List<SekciaCisloFO> _SekciaCisloFO;
+        private string _KrajNonCodeList;
+        private string _KrajItemName;
+        private string _ObecNonCodeList;
+        private string _ObecItemName;
     }
 
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO : ValidationSectionBase
@@ -257,7 +276,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _Meno = value; }
         }
 
-
+        private string _Meno;
     }
 
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM : ValidationSectionBase
@@ -278,7 +297,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _TitulPMItemName = value; }
         }
 
-
+        private string _TitulPM;
+        private string _TitulPMItemName;
     }
 
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO : ValidationSectionBase
@@ -289,7 +309,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _Priezvisko = value; }
         }
 
-
+        private string _Priezvisko;
     }
 
     public partial class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM : ValidationSectionBase
@@ -306,7 +326,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _TitulZMItemName = value; }
         }
 
-
+        private string _TitulZM;
+        private string _TitulZMItemName;
     }
 
     public partial class SekciaPomocna : ValidationSectionBase
@@ -380,7 +401,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _MNItemName = value; }
         }
 
-
+        private string _DN;
+        private string _RodneCislo;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_MenoFO;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulPM;
+        private string _MN;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_TitulZM;
+        private string _MNNonCodeList;
+        private string _MNItemName;
     }
 
     public partial class SekciaInformacieOTechnikovi : ValidationSectionBase
@@ -407,7 +436,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _SekciaPomocna = value; }
         }
 
-
+        private List<SpecifickeInformacieKTechnikovi> _SpecifickeInformacieKTechnikovi;
+        private List<AdresaTrvBydl> _AdresaTrvBydl;
+        private List<SekciaPomocna> _SekciaPomocna;
     }
 
     public partial class SpecifickeInformacieKOpravnenejOsobe : ValidationSectionBase
@@ -437,7 +468,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _StanicaTechnickejKontrolyItemName = value; }
         }
 
-
+        private string _StanicaTechnickejKontroly;
+        private string _IdentifikacneCislo;
+        private string _StanicaTechnickejKontrolyItemName;
     }
 
     public partial class SkeciaMenoSO : ValidationSectionBase
@@ -452,7 +485,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _MenoSO = value; }
         }
 
-
+        private string _MenoSO;
     }
 
     public partial class SekciaTitulPMSO : ValidationSectionBase
@@ -469,7 +502,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _TitulPMSOItemName = value; }
         }
 
-
+        private string _TitulPMSO;
+        private string _TitulPMSOItemName;
     }
 
     public partial class SekciaPriezviskoSO : ValidationSectionBase
@@ -480,7 +514,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _PriezviskoSO = value; }
         }
 
-
+        private string _PriezviskoSO;
     }
 
     public partial class SekciaTitulZMSO : ValidationSectionBase
@@ -501,7 +535,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _TitulZSOItemName = value; }
         }
 
-
+        private string _TitulZSO;
+        private string _TitulZSOItemName;
     }
 
     public partial class InformacieOpravnenejOsobe : ValidationSectionBase
@@ -545,7 +580,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _SekciaTitulZMSO = value; }
         }
 
-
+        private List<SkeciaMenoSO> _SkeciaMenoSO;
+        private List<SekciaTitulPMSO> _SekciaTitulPMSO;
+        private string _TypStatutara;
+        private string _TypStatutaraItemName;
+        private List<SekciaPriezviskoSO> _SekciaPriezviskoSO;
+        private List<SekciaTitulZMSO> _SekciaTitulZMSO;
     }
 
     public partial class SekciaCisloAS : ValidationSectionBase
@@ -578,7 +618,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _lbl_CisloAS = value; }
         }
 
-
+        private string _SupCisloAS;
+        private string _lbl_lomkaAS;
+        private string _OrientCisloAS;
+        private string _lbl_CisloAS;
     }
 
     public partial class AdresaSidlaSpolocnosti : ValidationSectionBase
@@ -671,7 +714,20 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _ObecASItemName = value; }
         }
 
-
+        private string _UlicaAS;
+        private string _PSCAS;
+        private string _StatAS;
+        private string _OkresAS;
+        private string _StatASItemName;
+        private string _OkresASNonCodeList;
+        private string _OkresASItemName;
+        private string _ObecAS;
+        private string _KrajAS;
+        private List<SekciaCisloAS> _SekciaCisloAS;
+        private string _KrajASNonCodeList;
+        private string _KrajASItemName;
+        private string _ObecASNonCodeList;
+        private string _ObecASItemName;
     }
 
     public partial class SekciaPomocna2 : ValidationSectionBase
@@ -707,7 +763,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _DIC = value; }
         }
 
-
+        private string _ICO;
+        private string _pravnaForma;
+        private string _pravnaFormaItemName;
+        private string _DIC;
     }
 
     public partial class InformacieOOpravnenejOsobe : ValidationSectionBase
@@ -745,7 +804,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _SekciaPomocna2 = value; }
         }
 
-
+        private string _NazovSpolocnosti;
+        private List<SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
+        private List<InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
+        private List<AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
+        private List<SekciaPomocna2> _SekciaPomocna2;
     }
 
     public partial class SekciaCisloPK : ValidationSectionBase
@@ -777,7 +840,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _lbl_CisloPK = value; }
         }
 
-
+        private string _SupCisloPK;
+        private string _lbl_lomkaPK;
+        private string _OrientCisloPK;
+        private string _lbl_CisloPK;
     }
 
     public partial class AdresaStanicePracoviskaKontroly : ValidationSectionBase
@@ -870,7 +936,20 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _ObecPKItemName = value; }
         }
 
-
+        private string _UlicaPK;
+        private string _PSCPK;
+        private string _StatPK;
+        private string _OkresPK;
+        private string _StatPKItemName;
+        private string _OkresPKNonCodeList;
+        private string _OkresPKItemName;
+        private string _ObecPK;
+        private string _KrajPK;
+        private List<SekciaCisloPK> _SekciaCisloPK;
+        private string _KrajPKNonCodeList;
+        private string _KrajPKItemName;
+        private string _ObecPKNonCodeList;
+        private string _ObecPKItemName;
     }
 
     public partial class PREDLZENIE_PLATNOSTI_OSVEDCENIA_KONTROLNEHO_TECHNIKA : ValidationSectionBase
@@ -918,7 +997,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _AdresaStanicePracoviskaKontroly = value; }
         }
 
-
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_DatumVydaniaZapisnice> _Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_DatumVydaniaZapisnice;
+        private List<SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
+        private List<InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
+        private List<AdresaStanicePracoviskaKontroly> _AdresaStanicePracoviskaKontroly;
     }
 
 }

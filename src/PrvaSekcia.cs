@@ -15,6 +15,6 @@ namespace renbeZo.ValidationTypes.FormVersion.v156
             set { _NadpisZiadost = value; }
         }
 
-
+        private string _NadpisZiadost;
     }
 }
